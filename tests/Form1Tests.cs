@@ -33,8 +33,9 @@ namespace VoiceChanger02.Tests
             Directory.Delete(scratch, true);
         }
 
-        // Answers the next modal window (message box or file dialog) from inside its own loop.
-        static void Answer(Action<Form> act)
+        // Does open, answering the modal window (message box or file dialog) that it shows from inside
+        // that window's own loop.
+        static void Answer(Action open, Action<Form> act)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -45,17 +46,18 @@ namespace VoiceChanger02.Tests
                 act(modal);
             };
             timer.Start();
+            open();
+            timer.Stop();
         }
 
         static string Message(Button button)
         {
             string text = null;
-            Answer(box =>
+            Answer(button.PerformClick, box =>
             {
                 text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
                 box.Close();
             });
-            button.PerformClick();
             return text;
         }
 
@@ -67,13 +69,12 @@ namespace VoiceChanger02.Tests
         // Clicks the Input File box and answers the dialog with the path, or cancels it when null.
         void Choose(string path)
         {
-            Answer(dialog =>
+            Answer(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.InputFile, new object[] { EventArgs.Empty }), dialog =>
             {
                 var all = All(dialog);
                 if (path != null) all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 all.OfType<Button>().First(b => b.Text == (path != null ? "Open" : "Cancel")).PerformClick();
             });
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.InputFile, new object[] { EventArgs.Empty });
         }
 
         static void WaitFor(Func<bool> condition)
@@ -113,6 +114,7 @@ namespace VoiceChanger02.Tests
             };
             timer.Start();
             typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
+            timer.Stop();
             Assert.Equal("Voice Changer", title);
             Assert.True(helium);
         }
