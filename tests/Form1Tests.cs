@@ -33,24 +33,24 @@ namespace VoiceChanger02.Tests
             Directory.Delete(scratch, true);
         }
 
-        // Does open, answering the modal window (message box or file dialog) that it shows from inside
-        // that window's own loop.
-        static void Answer(Action open, Action<Form> act)
+        // Does open, answering the window (message box, file dialog, started form) that it shows from
+        // inside that window's own loop.
+        void Answer(Action open, Action<Form> act)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                var modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is Form1) && f.Visible);
-                if (modal == null) return;
+                var shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Visible);
+                if (shown == null) return;
                 timer.Stop();
-                act(modal);
+                act(shown);
             };
             timer.Start();
             open();
             timer.Stop();
         }
 
-        static string Message(Button button)
+        string Message(Button button)
         {
             string text = null;
             Answer(button.PerformClick, box =>
@@ -102,19 +102,12 @@ namespace VoiceChanger02.Tests
             form.Close();
             string title = null;
             bool helium = false;
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            Answer(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null), started =>
             {
-                var started = Application.OpenForms.OfType<Form1>().FirstOrDefault();
-                if (started == null) return;
-                timer.Stop();
                 title = started.Text;
-                helium = started.RadioButton2.Checked;
+                helium = ((Form1)started).RadioButton2.Checked;
                 started.Close();
-            };
-            timer.Start();
-            typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
-            timer.Stop();
+            });
             Assert.Equal("Voice Changer", title);
             Assert.True(helium);
         }
