@@ -38,8 +38,8 @@ namespace VoiceChanger02
             }
 
             // OutFile still holds the previous result here, so that file is deleted before a new
-            // one is named.
-            if (File.Exists(OutFile))
+            // one is named, unless it was chosen as the input.
+            if (File.Exists(OutFile) && Path.GetFullPath(OutFile) != InFile)
                 File.Delete(OutFile);
             OutputFile.Text = "";
             float dB = default;

@@ -137,6 +137,11 @@ namespace VoiceChanger02.Tests
             Assert.Equal("voice_Ar.wav", Convert(form.RadioButton1));
             Assert.InRange(Samples("voice_Ar.wav").Length / 2, frames / 0.625 - 10, frames / 0.625 + 10);
             Assert.False(File.Exists("voice_He.wav"));
+
+            // The earlier output, chosen as the input, is kept when it is converted again.
+            Choose(Path.GetFullPath("voice_Ar.wav"));
+            Assert.Equal("voice_Ar_He.wav", Convert(form.RadioButton2));
+            Assert.True(File.Exists("voice_Ar.wav"));
         }
 
         // The sound card stand-in writes what is played to played.raw, in real time.
