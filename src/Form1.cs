@@ -42,16 +42,16 @@ namespace VoiceChanger02
             if (File.Exists(OutFile) && Path.GetFullPath(OutFile) != InFile)
                 File.Delete(OutFile);
             OutputFile.Text = "";
-            float dB = default;
+            float factor = default;
             // Exactly one of the two radio buttons is checked, since RadioButton2 starts checked.
-            // This means dB and OutFile are always set before the converter is started.
-            if (RadioButton1.Checked == true) { dB = 0.625F; OutFile = InFileName + "_Ar.wav"; }
-            if (RadioButton2.Checked == true) { dB = 1.600F; OutFile = InFileName + "_He.wav"; }
+            // This means factor and OutFile are always set before the converter is started.
+            if (RadioButton1.Checked == true) { factor = 0.625F; OutFile = InFileName + "_Ar.wav"; }
+            if (RadioButton2.Checked == true) { factor = 1.600F; OutFile = InFileName + "_He.wav"; }
             OutputFile.AppendText(OutFile);
 
             // VCCを起動
-            Interaction.Shell("vcc 1.wav \"" + OutFile + "\" " + Conversions.ToString(dB), AppWinStyle.NormalFocus);
-            Console.WriteLine("vcc 1.wav " + OutFile + " " + Conversions.ToString(dB));
+            Interaction.Shell("vcc 1.wav \"" + OutFile + "\" " + Conversions.ToString(factor), AppWinStyle.NormalFocus);
+            Console.WriteLine("vcc 1.wav " + OutFile + " " + Conversions.ToString(factor));
         }
 
         private void InputFile_Click(object sender, EventArgs e)
