@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace VoiceChanger02
 {
@@ -59,7 +58,7 @@ namespace VoiceChanger02
             // 
             // InputFile
             // 
-            InputFile.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+            InputFile.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, 128);
             InputFile.Location = new Point(184, 37);
             InputFile.Name = "InputFile";
             InputFile.Size = new Size(200, 23);
@@ -69,7 +68,7 @@ namespace VoiceChanger02
             // Button1
             // 
             Button1.BackColor = Color.Transparent;
-            Button1.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+            Button1.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, 128);
             Button1.Location = new Point(410, 93);
             Button1.Name = "Button1";
             Button1.Size = new Size(131, 29);
@@ -81,7 +80,7 @@ namespace VoiceChanger02
             // Label1
             // 
             Label1.AutoSize = true;
-            Label1.Font = new Font("MS UI Gothic", 14f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+            Label1.Font = new Font("MS UI Gothic", 14f, FontStyle.Regular, GraphicsUnit.Point, 128);
             Label1.Location = new Point(29, 37);
             Label1.Name = "Label1";
             Label1.Size = new Size(84, 19);
@@ -91,7 +90,7 @@ namespace VoiceChanger02
             // Label2
             // 
             Label2.AutoSize = true;
-            Label2.Font = new Font("MS UI Gothic", 14f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+            Label2.Font = new Font("MS UI Gothic", 14f, FontStyle.Regular, GraphicsUnit.Point, 128);
             Label2.Location = new Point(29, 148);
             Label2.Name = "Label2";
             Label2.Size = new Size(99, 19);
@@ -100,7 +99,7 @@ namespace VoiceChanger02
             // 
             // OutputFile
             // 
-            OutputFile.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+            OutputFile.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, 128);
             OutputFile.Location = new Point(184, 148);
             OutputFile.Name = "OutputFile";
             OutputFile.ReadOnly = true;
@@ -112,7 +111,7 @@ namespace VoiceChanger02
             // 
             GroupBox1.Controls.Add(RadioButton1);
             GroupBox1.Controls.Add(RadioButton2);
-            GroupBox1.Font = new Font("MS UI Gothic", 14.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+            GroupBox1.Font = new Font("MS UI Gothic", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
             GroupBox1.Location = new Point(164, 70);
             GroupBox1.Name = "GroupBox1";
             GroupBox1.Size = new Size(220, 52);
@@ -123,7 +122,7 @@ namespace VoiceChanger02
             // RadioButton1
             // 
             RadioButton1.AutoSize = true;
-            RadioButton1.Font = new Font("MS UI Gothic", 14.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+            RadioButton1.Font = new Font("MS UI Gothic", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
             RadioButton1.Location = new Point(24, 23);
             RadioButton1.Name = "RadioButton1";
             RadioButton1.Size = new Size(75, 23);
@@ -146,7 +145,7 @@ namespace VoiceChanger02
             // Button6
             // 
             Button6.BackColor = Color.Transparent;
-            Button6.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+            Button6.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, 128);
             Button6.Location = new Point(410, 203);
             Button6.Name = "Button6";
             Button6.Size = new Size(131, 29);
@@ -158,7 +157,7 @@ namespace VoiceChanger02
             // Button2
             // 
             Button2.BackColor = Color.Transparent;
-            Button2.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+            Button2.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, 128);
             Button2.Location = new Point(410, 37);
             Button2.Name = "Button2";
             Button2.Size = new Size(57, 29);
@@ -169,7 +168,7 @@ namespace VoiceChanger02
             // Button3
             // 
             Button3.BackColor = Color.Transparent;
-            Button3.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+            Button3.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, 128);
             Button3.Location = new Point(484, 37);
             Button3.Name = "Button3";
             Button3.Size = new Size(57, 29);
@@ -180,7 +179,7 @@ namespace VoiceChanger02
             // Button4
             // 
             Button4.BackColor = Color.Transparent;
-            Button4.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+            Button4.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, 128);
             Button4.Location = new Point(484, 148);
             Button4.Name = "Button4";
             Button4.Size = new Size(57, 29);
@@ -191,7 +190,7 @@ namespace VoiceChanger02
             // Button5
             // 
             Button5.BackColor = Color.Transparent;
-            Button5.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+            Button5.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, 128);
             Button5.Location = new Point(410, 148);
             Button5.Name = "Button5";
             Button5.Size = new Size(57, 29);
@@ -202,7 +201,7 @@ namespace VoiceChanger02
             // Label3
             // 
             Label3.AutoSize = true;
-            Label3.Font = new Font("MS UI Gothic", 14f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+            Label3.Font = new Font("MS UI Gothic", 14f, FontStyle.Regular, GraphicsUnit.Point, 128);
             Label3.Location = new Point(29, 93);
             Label3.Name = "Label3";
             Label3.Size = new Size(40, 19);
