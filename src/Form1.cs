@@ -1,11 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using VoiceChanger02.My;
 
 namespace VoiceChanger02
 {
