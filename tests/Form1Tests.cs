@@ -13,7 +13,9 @@ namespace VoiceChanger02.Tests
     public class Form1Tests : IDisposable
     {
         readonly string home = Environment.CurrentDirectory;
-        readonly string scratch = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        // One folder for all tests, kept between them: Mono's file dialog opens in the folder last
+        // chosen, and fails when that folder is gone and there is no Desktop folder.
+        readonly string scratch = Path.Combine(Path.GetTempPath(), "VoiceChanger02.Tests");
         readonly string voice;
         readonly Form1 form = new Form1();
 
@@ -30,7 +32,7 @@ namespace VoiceChanger02.Tests
         {
             form.Close();
             Environment.CurrentDirectory = home;
-            Directory.Delete(scratch, true);
+            foreach (var file in Directory.GetFiles(scratch, "*", SearchOption.AllDirectories)) File.Delete(file);
         }
 
         // Does open, answering the window (message box, file dialog, started form) that it shows from
